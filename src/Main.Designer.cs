@@ -605,8 +605,8 @@ namespace 天天抽奖软件
         private System.Windows.Forms.ToolStripMenuItem 设置字体ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem 设置抽奖项目ToolStripMenuItem;
-        private System.Windows.Forms.Button btnStop;
-        private System.Windows.Forms.Button btnStart;
+        public System.Windows.Forms.Button btnStop;
+        public System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem 背景音乐设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 是否自动居中标题toolStripMenuItem;

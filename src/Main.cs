@@ -602,6 +602,28 @@ namespace 天天抽奖软件
         }
 
         /// <summary>
+        /// Mono's DoEvents, which pumps messages while StartAward draws, doesn't pass keys to
+        /// ProcessCmdKey, and a focused button clicks on a Space key-up even when ProcessCmdKey took
+        /// the key-down, so 停止, focused by btnStart_Click, would end each draw as it starts. Space
+        /// and Enter key-downs that arrive here go to ProcessCmdKey, and their key-ups stop here.
+        /// </summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            const int WM_KEYDOWN = 0x0100;
+            const int WM_KEYUP = 0x0101;
+            Keys key = (Keys)(int)m.WParam;
+            if ((m.Msg == WM_KEYDOWN || m.Msg == WM_KEYUP) && (key == Keys.Space || key == Keys.Enter))
+            {
+                if (m.Msg == WM_KEYDOWN)
+                {
+                    ProcessCmdKey(ref m, key);
+                }
+                return true;
+            }
+            return base.ProcessKeyPreview(ref m);
+        }
+
+        /// <summary>
         /// 退出软件
         /// </summary>
         private void 退出软件ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -995,9 +1017,9 @@ namespace 天天抽奖软件
         /// </summary>
         private void 默认设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BackgroundImage = new Bitmap(Application.StartupPath + "\\BackImage\\Default.jpg");
+            BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "BackImage", "Default.jpg"));
 
-            string path = Application.StartupPath + "\\BackImage\\Default.jpg";
+            string path = Path.Combine(Application.StartupPath, "BackImage", "Default.jpg");
             if (path.Equals("") || File.Exists(path) == false)
             {
                 return;
@@ -1016,9 +1038,9 @@ namespace 天天抽奖软件
         /// </summary>
         private void 清新蓝ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BackgroundImage = new Bitmap(Application.StartupPath + "\\BackImage\\1.jpg");
+            BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "BackImage", "1.jpg"));
 
-            string path = Application.StartupPath + "\\BackImage\\1.jpg";
+            string path = Path.Combine(Application.StartupPath, "BackImage", "1.jpg");
             if (path.Equals("") || File.Exists(path) == false)
             {
                 return;
