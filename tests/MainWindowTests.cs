@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -39,11 +38,13 @@ namespace 天天抽奖软件.Tests
             using (Main main = new Main())
             {
                 Label tip = Get<Label>(main, "lbTip");
+                Point start = tip.Location;
                 Item(main, "界面布局模式ToolStripMenuItem").Checked = true;
                 Mouse(tip, "OnMouseMove", MouseButtons.None, 20, 20);
                 Mouse(tip, "OnMouseDown", MouseButtons.Left, 20, 20);
                 Mouse(tip, "OnMouseMove", MouseButtons.Left, 50, 30);
                 moved = tip.Location;
+                Assert.AreEqual(new Point(start.X + 30, start.Y + 10), moved);
                 Item(main, "界面布局模式ToolStripMenuItem").Checked = false;
 
                 Mouse(tip, "OnMouseMove", MouseButtons.None, 20, 20);
