@@ -624,6 +624,15 @@ namespace 天天抽奖软件
         }
 
         /// <summary>
+        /// With no focused child, as when the buttons are hidden, keys come to the form itself and
+        /// go the same way.
+        /// </summary>
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            return ProcessKeyPreview(ref m) || base.ProcessKeyEventArgs(ref m);
+        }
+
+        /// <summary>
         /// 退出软件
         /// </summary>
         private void 退出软件ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1558,14 +1567,6 @@ namespace 天天抽奖软件
                             // stays in the pool once after one win.
                             listPeople.Remove(result[i]);
                         }
-                    }
-
-                    // Once the quota is reached, the index moves on so the next start picks the
-                    // following award.
-                    if (CurrentWin >= CurrentTotalWin)
-                    {
-                        CurrentAwardItem++;
-                        CurrentWin = 0;
                     }
 
                     #region 中奖结果写入文件保存

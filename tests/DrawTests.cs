@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using NUnit.Framework;
 using 天天抽奖软件.Class;
@@ -8,13 +10,17 @@ namespace 天天抽奖软件.Tests
     [TestFixture]
     public class DrawTests : TestBase
     {
-        [TestCase(false)]
-        [TestCase(true)]
-        public void SpaceAnnouncesThenDrawsARoundThatIsSavedAndLeavesThePoolUnlessRepeatIsOn(bool isRepeat)
+        /// <summary>
+        /// With the buttons hidden no child has focus, so the keys reach Main's own window.
+        /// </summary>
+        [TestCase(false, true)]
+        [TestCase(true, false)]
+        public void SpaceAnnouncesThenDrawsARoundThatIsSavedAndLeavesThePoolUnlessRepeatIsOn(bool isRepeat, bool showButtons)
         {
             SaveAwards("一等奖", 3, 2, "二等奖", 1, 1);
             HelperPeople.SaveIniFile(People(12));
             HelperSetting.SaveSetting("IsRepeat", isRepeat.ToString());
+            HelperSetting.SaveSetting("ttShowStartStopButton", showButtons.ToString());
             using (Main main = new Main())
             {
                 main.Show();
@@ -22,7 +28,7 @@ namespace 天天抽奖软件.Tests
                 Press(main, Keys.Space);
                 Assert.AreEqual("开始抽取一等奖 (1/2)", tip.Text);
 
-                Assert.IsTrue(DrawRound(main));
+                Assert.IsTrue(DrawRound(main, showButtons ? (Control)main.btnStop : main));
                 Assert.IsFalse(main.isRun);
                 List<string> winners = HelperResult.LoadResult("一等奖");
                 Assert.AreEqual(2, winners.Count);
@@ -34,6 +40,48 @@ namespace 天天抽奖软件.Tests
 
                 Press(main, Keys.Space);
                 Assert.AreEqual("开始抽取一等奖 (2/2)", tip.Text);
+            }
+        }
+
+        [Test]
+        public void TheFontSetOnAnAwardsLastWinnersIsSavedUnderThatAward()
+        {
+            SaveAwards("一等奖", 2, 2, "二等奖", 1, 1);
+            HelperPeople.SaveIniFile(People(12));
+            using (Main main = new Main())
+            {
+                main.Show();
+                Press(main, Keys.Space);
+                Assert.IsTrue(DrawRound(main, main.btnStop));
+                Label winner = (Label)main.Controls.Find("label1", true)[0];
+                winner.Font = new Font(winner.Font.FontFamily, 48f);
+
+                // Closes the FontDialog as a cancel does, so the label keeps the font set above.
+                Timer timer = new Timer();
+                timer.Interval = 200;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form != main)
+                        {
+                            form.Close();
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                // A right-click's WM_CONTEXTMENU opens the menu with the label as its SourceControl.
+                const int WM_CONTEXTMENU = 0x007B;
+                Call(winner, "WndProc", Message.Create(winner.Handle, WM_CONTEXTMENU, winner.Handle, IntPtr.Zero));
+                Call(main, "设置字体ToolStripMenuItem1_Click", winner.ContextMenuStrip.Items[0], EventArgs.Empty);
+                winner.ContextMenuStrip.Close();
+                timer.Dispose();
+
+                Label label = new Label();
+                HelperControlAward.LoadControlIniFile("一等奖", label);
+                Assert.AreEqual(48f, label.Font.Size);
             }
         }
     }

@@ -90,7 +90,7 @@ namespace 天天抽奖软件.Tests
             {
                 main.Show();
                 Press(main, Keys.Space);
-                DrawRound(main);
+                DrawRound(main, main.btnStop);
                 Assert.AreEqual("ABC****H", main.Controls.Find("label1", true)[0].Text);
                 Assert.AreEqual("ABCDEFGH", HelperResult.LoadResult("一等奖")[0]);
 
@@ -150,7 +150,7 @@ namespace 天天抽奖软件.Tests
                     drawing = main.axWindowsMediaPlayer.URL + " " + main.axWindowsMediaPlayer.Loop;
                 };
                 timer.Start();
-                DrawRound(main);
+                DrawRound(main, main.btnStop);
                 Assert.AreEqual("draw.mp3 True", drawing);
                 Assert.AreEqual("stop.mp3", main.axWindowsMediaPlayer.URL);
                 Assert.IsFalse(main.axWindowsMediaPlayer.Loop);

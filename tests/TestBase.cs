@@ -56,28 +56,31 @@ namespace 天天抽奖软件.Tests
 
         /// <summary>
         /// Presses Space to start a round. While its names cycle, the key-up of that press and then
-        /// a new press reach the focused 停止 button. Returns whether the round still ran after
-        /// that key-up.
+        /// a new press reach the target: the focused 停止 button, or Main itself when the buttons
+        /// are hidden. Returns whether the round ran on after that key-up and stopped at the new
+        /// press; if it did not stop, it is stopped here.
         /// </summary>
-        protected static bool DrawRound(Main main)
+        protected static bool DrawRound(Main main, Control target)
         {
             const int WM_KEYDOWN = 0x0100;
             const int WM_KEYUP = 0x0101;
-            bool runningAfterKeyUp = false;
+            bool stoppedByKeys = false;
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
             {
                 timer.Stop();
-                SendKey(main.btnStop, WM_KEYUP, Keys.Space);
-                runningAfterKeyUp = main.isRun;
-                SendKey(main.btnStop, WM_KEYDOWN, Keys.Space);
-                SendKey(main.btnStop, WM_KEYUP, Keys.Space);
+                SendKey(target, WM_KEYUP, Keys.Space);
+                bool runningAfterKeyUp = main.isRun;
+                SendKey(target, WM_KEYDOWN, Keys.Space);
+                SendKey(target, WM_KEYUP, Keys.Space);
+                stoppedByKeys = runningAfterKeyUp && !main.isRun;
+                main.isRun = false;
             };
             timer.Start();
             Press(main, Keys.Space);
             timer.Dispose();
-            return runningAfterKeyUp;
+            return stoppedByKeys;
         }
 
         protected static void SaveAwards(params object[] nameWinningOnce)
