@@ -282,9 +282,10 @@ namespace 天天抽奖软件
             Bitmap mp;
 
             // MainBg is saved without the startup folder prefix, so a relative path is resolved
-            // against the current directory. An empty value keeps the designer image.
-            path = HelperSetting.LoadSetting("MainBg", "");
-            if (!path.Equals(""))
+            // against the startup folder. An empty value names the folder itself, and it or a
+            // missing file keeps the designer image.
+            path = Path.Combine(Application.StartupPath, HelperSetting.LoadSetting("MainBg", ""));
+            if (File.Exists(path))
             {
                 mp = new Bitmap(path);
                 BackgroundImage = mp;
@@ -817,11 +818,15 @@ namespace 天天抽奖软件
         }
 
         /// <summary>
+        /// 全屏前的工作区大小，退出全屏时恢复
+        /// </summary>
+        private Rectangle rect = Rectangle.Empty;
+
+        /// <summary>
         /// 是否显示任务栏和开始菜单，如果fullscreen=true则是全屏
         /// </summary>
         public bool SetFormFullScreen(bool fullscreen)
         {
-            Rectangle rect = Rectangle.Empty;
             int taskBar;
             taskBar = FindWindow("Shell_TrayWnd", null);
             // With no taskbar window found, nothing is changed and false is returned.
@@ -920,7 +925,7 @@ namespace 天天抽奖软件
             btnStart.Location = new Point(_width / 2 - _btnWidth - 50, _btnY);
 
             _btnWidth = btnStop.Width;
-            _btnheight = btnStart.Height;
+            _btnheight = btnStop.Height;
             _btnY = btnStop.Location.Y;
             if (btnStop.Location.Y > _height - _btnheight)
             {
@@ -1026,8 +1031,6 @@ namespace 天天抽奖软件
         /// </summary>
         private void 默认设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "BackImage", "Default.jpg"));
-
             string path = Path.Combine(Application.StartupPath, "BackImage", "Default.jpg");
             if (path.Equals("") || File.Exists(path) == false)
             {
@@ -1047,8 +1050,6 @@ namespace 天天抽奖软件
         /// </summary>
         private void 清新蓝ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BackgroundImage = new Bitmap(Path.Combine(Application.StartupPath, "BackImage", "1.jpg"));
-
             string path = Path.Combine(Application.StartupPath, "BackImage", "1.jpg");
             if (path.Equals("") || File.Exists(path) == false)
             {
@@ -1678,7 +1679,8 @@ namespace 天天抽奖软件
             lb.AutoSize = true;
             lb.Height = lb.Font.Height + 10;
             // The chosen style goes to every generated label. It is saved under the current
-            // award's name, the key AddLabelToForm loads it from.
+            // award's name, the key AddLabelToForm loads it from; once all awards are drawn,
+            // under the last award's.
             for (int i = 0; i < Controls.Count; i++)
             {
                 if (Controls[i] is Label)
@@ -1694,7 +1696,7 @@ namespace 天天抽奖软件
                 }
             }
 
-            HelperControlAward.SaveControlIniFile(listAward[CurrentAwardItem].AwardName, lb);
+            HelperControlAward.SaveControlIniFile(listAward[Math.Min(CurrentAwardItem, listAward.Count - 1)].AwardName, lb);
         }
         #endregion
 
@@ -1718,7 +1720,7 @@ namespace 天天抽奖软件
             if (开启抽奖音效ToolStripMenuItem.Checked)
             {
                 ttOpenEffect = true;
-                MusicPlay("抽奖音乐");
+                MusicPlay("抽奖开始");
             }
             else
             {
@@ -1921,6 +1923,7 @@ namespace 天天抽奖软件
             catch (Exception ex)
             {
                 MessageBox.Show("导出文件时出错\r\n" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             finally
             {

@@ -44,34 +44,24 @@ namespace 天天抽奖软件.Tests
         }
 
         [Test]
-        public void TheFontSetOnAnAwardsLastWinnersIsSavedUnderThatAward()
+        public void TheFontSetOnAnAwardsLastWinnersIsSavedUnderThatAwardAlsoOnceAllAreDrawn()
         {
-            SaveAwards("一等奖", 2, 2, "二等奖", 1, 1);
+            SaveAwards("一等奖", 2, 2);
             HelperPeople.SaveIniFile(People(12));
             using (Main main = new Main())
             {
                 main.Show();
                 Press(main, Keys.Space);
                 Assert.IsTrue(DrawRound(main, main.btnStop));
+                // The next press finds every award drawn; its question is closed unanswered.
+                Timer timer = CloseNextDialog(main);
+                Press(main, Keys.Space);
+                timer.Dispose();
                 Label winner = (Label)main.Controls.Find("label1", true)[0];
                 winner.Font = new Font(winner.Font.FontFamily, 48f);
 
                 // Closes the FontDialog as a cancel does, so the label keeps the font set above.
-                Timer timer = new Timer();
-                timer.Interval = 200;
-                timer.Tick += delegate
-                {
-                    timer.Stop();
-                    foreach (Form form in Application.OpenForms)
-                    {
-                        if (form != main)
-                        {
-                            form.Close();
-                            break;
-                        }
-                    }
-                };
-                timer.Start();
+                timer = CloseNextDialog(main);
                 // A right-click's WM_CONTEXTMENU opens the menu with the label as its SourceControl.
                 const int WM_CONTEXTMENU = 0x007B;
                 Call(winner, "WndProc", Message.Create(winner.Handle, WM_CONTEXTMENU, winner.Handle, IntPtr.Zero));
@@ -83,6 +73,26 @@ namespace 天天抽奖软件.Tests
                 HelperControlAward.LoadControlIniFile("一等奖", label);
                 Assert.AreEqual(48f, label.Font.Size);
             }
+        }
+
+        private static Timer CloseNextDialog(Main main)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form != main)
+                    {
+                        timer.Stop();
+                        form.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
         }
     }
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
 using 天天抽奖软件.Class;
@@ -115,15 +117,38 @@ namespace 天天抽奖软件.Tests
         }
 
         [Test]
-        public void ABackgroundItemIsBackAtTheNextStart()
+        public void ABackgroundItemIsBackAtTheNextStartFromAnyFolderAndAMissingImageIsSkipped()
         {
+            Size designed;
             using (Main main = new Main())
             {
+                designed = main.BackgroundImage.Size;
                 Click(main, "清新蓝ToolStripMenuItem_Click");
             }
             using (Main main = new Main())
             {
                 Assert.AreEqual(new Size(16, 16), main.BackgroundImage.Size);
+            }
+
+            // On Windows the path is saved relative to the exe's folder.
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                HelperSetting.SaveSetting("MainBg", Path.Combine("BackImage", "1.jpg"));
+                using (Main main = new Main())
+                {
+                    Assert.AreEqual(new Size(16, 16), main.BackgroundImage.Size);
+                }
+                HelperSetting.SaveSetting("MainBg", Path.Combine("BackImage", "deleted.jpg"));
+                using (Main main = new Main())
+                {
+                    Assert.AreEqual(designed, main.BackgroundImage.Size);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
             }
         }
 
