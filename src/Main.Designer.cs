@@ -47,7 +47,7 @@ namespace 天天抽奖软件
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
             this.查看中奖名单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
+            this.导出中奖人员名单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.全部重新抽奖ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.背景设置toolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -274,7 +274,7 @@ namespace 天天抽奖软件
             this.toolStripMenuItem3,
             this.查看中奖名单ToolStripMenuItem,
             this.toolStripMenuItem4,
-            this.toolStripMenuItem6,
+            this.导出中奖人员名单ToolStripMenuItem,
             this.toolStripSeparator6,
             this.全部重新抽奖ToolStripMenuItem});
             this.软件功能ToolStripMenuItem.Name = "软件功能ToolStripMenuItem";
@@ -334,12 +334,12 @@ namespace 天天抽奖软件
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(178, 6);
             // 
-            // toolStripMenuItem6
+            // 导出中奖人员名单ToolStripMenuItem
             // 
-            this.toolStripMenuItem6.Name = "toolStripMenuItem6";
-            this.toolStripMenuItem6.Size = new System.Drawing.Size(181, 22);
-            this.toolStripMenuItem6.Text = "导出中奖人员名单...";
-            this.toolStripMenuItem6.Click += new System.EventHandler(this.toolStripMenuItem6_Click);
+            this.导出中奖人员名单ToolStripMenuItem.Name = "导出中奖人员名单ToolStripMenuItem";
+            this.导出中奖人员名单ToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+            this.导出中奖人员名单ToolStripMenuItem.Text = "导出中奖人员名单...";
+            this.导出中奖人员名单ToolStripMenuItem.Click += new System.EventHandler(this.导出中奖人员名单ToolStripMenuItem_Click);
             // 
             // toolStripSeparator6
             // 
@@ -638,7 +638,7 @@ namespace 天天抽奖软件
         private System.Windows.Forms.Label lbTip;
         public System.Windows.Forms.Label lbMainTitle;
         public System.Windows.Forms.Label lbSecondTitle;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem 导出中奖人员名单ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
     }
 }

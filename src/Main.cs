@@ -1890,7 +1890,7 @@ namespace 天天抽奖软件
             手动居中按钮toolStripMenuItem_Click(sender, e);
         }
 
-        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        private void 导出中奖人员名单ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string path = "";
 
@@ -1911,14 +1911,14 @@ namespace 天天抽奖软件
             }
 
             // FileMode.Create replaces an existing file, and the text is written as GB2312.
-            System.IO.FileStream fileStream1 = new System.IO.FileStream(path, System.IO.FileMode.Create);
-            System.IO.StreamWriter streamWriter1 = new System.IO.StreamWriter(fileStream1, System.Text.Encoding.GetEncoding("gb2312"));
+            System.IO.FileStream fileStream = new System.IO.FileStream(path, System.IO.FileMode.Create);
+            System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(fileStream, System.Text.Encoding.GetEncoding("gb2312"));
 
             string str = HelperResult.LoadResultToView(listAward, ttIsHideNumber, ttHideString, ttHideNumberStart, ttHideNumberEnd);
 
             try
             {
-                streamWriter1.WriteLine(str);
+                streamWriter.WriteLine(str);
             }
             catch (Exception ex)
             {
@@ -1927,9 +1927,9 @@ namespace 天天抽奖软件
             }
             finally
             {
-                streamWriter1.Flush();
-                streamWriter1.Close();
-                fileStream1.Close();
+                streamWriter.Flush();
+                streamWriter.Close();
+                fileStream.Close();
             }
             MessageBox.Show("导出文件成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
