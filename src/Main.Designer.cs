@@ -61,21 +61,21 @@ namespace 天天抽奖软件
             this.关于天天抽奖ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.退出软件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lbMainTitle = new System.Windows.Forms.Label();
-            this.contextMenu1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuControl = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.设置字体ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.btnStop = new System.Windows.Forms.Button();
             this.btnStart = new System.Windows.Forms.Button();
             this.lbSecondTitle = new System.Windows.Forms.Label();
             this.axWindowsMediaPlayer = new AxWMPLib.AxWindowsMediaPlayer();
             this.panelAward = new System.Windows.Forms.Panel();
-            this.contextMenu2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextMenuWinner = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.设置字体ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.timerMishandling = new System.Windows.Forms.Timer(this.components);
             this.lbTip = new System.Windows.Forms.Label();
             this.MainMenu.SuspendLayout();
-            this.contextMenu1.SuspendLayout();
+            this.contextMenuControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayer)).BeginInit();
-            this.contextMenu2.SuspendLayout();
+            this.contextMenuWinner.SuspendLayout();
             this.SuspendLayout();
             // 
             // MainMenu
@@ -430,7 +430,7 @@ namespace 天天抽奖软件
             // 
             this.lbMainTitle.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.lbMainTitle.AutoSize = true;
-            this.lbMainTitle.ContextMenuStrip = this.contextMenu1;
+            this.lbMainTitle.ContextMenuStrip = this.contextMenuControl;
             this.lbMainTitle.Location = new System.Drawing.Point(368, 56);
             this.lbMainTitle.Name = "lbMainTitle";
             this.lbMainTitle.Size = new System.Drawing.Size(41, 12);
@@ -438,12 +438,12 @@ namespace 天天抽奖软件
             this.lbMainTitle.Text = "主标题";
             this.lbMainTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // contextMenu1
+            // contextMenuControl
             // 
-            this.contextMenu1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contextMenuControl.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.设置字体ToolStripMenuItem});
-            this.contextMenu1.Name = "contextMenu1";
-            this.contextMenu1.Size = new System.Drawing.Size(134, 26);
+            this.contextMenuControl.Name = "contextMenuControl";
+            this.contextMenuControl.Size = new System.Drawing.Size(134, 26);
             // 
             // 设置字体ToolStripMenuItem
             // 
@@ -458,7 +458,7 @@ namespace 天天抽奖软件
             this.btnStop.AutoSize = true;
             this.btnStop.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnStop.BackgroundImage")));
             this.btnStop.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnStop.ContextMenuStrip = this.contextMenu1;
+            this.btnStop.ContextMenuStrip = this.contextMenuControl;
             this.btnStop.FlatAppearance.BorderSize = 0;
             this.btnStop.Location = new System.Drawing.Point(432, 368);
             this.btnStop.Name = "btnStop";
@@ -474,7 +474,7 @@ namespace 天天抽奖软件
             this.btnStart.AutoSize = true;
             this.btnStart.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnStart.BackgroundImage")));
             this.btnStart.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btnStart.ContextMenuStrip = this.contextMenu1;
+            this.btnStart.ContextMenuStrip = this.contextMenuControl;
             this.btnStart.FlatAppearance.BorderSize = 0;
             this.btnStart.Location = new System.Drawing.Point(288, 368);
             this.btnStart.Name = "btnStart";
@@ -488,7 +488,7 @@ namespace 天天抽奖软件
             // 
             this.lbSecondTitle.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.lbSecondTitle.AutoSize = true;
-            this.lbSecondTitle.ContextMenuStrip = this.contextMenu1;
+            this.lbSecondTitle.ContextMenuStrip = this.contextMenuControl;
             this.lbSecondTitle.Location = new System.Drawing.Point(368, 88);
             this.lbSecondTitle.Name = "lbSecondTitle";
             this.lbSecondTitle.Size = new System.Drawing.Size(41, 12);
@@ -511,19 +511,19 @@ namespace 天天抽奖软件
             this.panelAward.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.panelAward.ContextMenuStrip = this.contextMenu1;
+            this.panelAward.ContextMenuStrip = this.contextMenuControl;
             this.panelAward.Location = new System.Drawing.Point(104, 144);
             this.panelAward.Name = "panelAward";
             this.panelAward.Size = new System.Drawing.Size(600, 184);
             this.panelAward.TabIndex = 6;
             this.panelAward.Visible = false;
             // 
-            // contextMenu2
+            // contextMenuWinner
             // 
-            this.contextMenu2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.contextMenuWinner.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.设置字体ToolStripMenuItem1});
-            this.contextMenu2.Name = "contextMenu2";
-            this.contextMenu2.Size = new System.Drawing.Size(134, 26);
+            this.contextMenuWinner.Name = "contextMenuWinner";
+            this.contextMenuWinner.Size = new System.Drawing.Size(134, 26);
             // 
             // 设置字体ToolStripMenuItem1
             // 
@@ -541,7 +541,7 @@ namespace 天天抽奖软件
             // 
             this.lbTip.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.lbTip.AutoSize = true;
-            this.lbTip.ContextMenuStrip = this.contextMenu1;
+            this.lbTip.ContextMenuStrip = this.contextMenuControl;
             this.lbTip.Font = new System.Drawing.Font("华文楷体", 42F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lbTip.ForeColor = System.Drawing.Color.Yellow;
             this.lbTip.Location = new System.Drawing.Point(48, 208);
@@ -577,9 +577,9 @@ namespace 天天抽奖软件
             this.Resize += new System.EventHandler(this.Main_Resize);
             this.MainMenu.ResumeLayout(false);
             this.MainMenu.PerformLayout();
-            this.contextMenu1.ResumeLayout(false);
+            this.contextMenuControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayer)).EndInit();
-            this.contextMenu2.ResumeLayout(false);
+            this.contextMenuWinner.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -601,7 +601,7 @@ namespace 天天抽奖软件
         private System.Windows.Forms.ToolStripMenuItem 设置抽奖人员ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 开启背景音乐ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 开启抽奖音效ToolStripMenuItem;
-        private System.Windows.Forms.ContextMenuStrip contextMenu1;
+        private System.Windows.Forms.ContextMenuStrip contextMenuControl;
         private System.Windows.Forms.ToolStripMenuItem 设置字体ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem 设置抽奖项目ToolStripMenuItem;
@@ -629,7 +629,7 @@ namespace 天天抽奖软件
         private System.Windows.Forms.Panel panelAward;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem 全部重新抽奖ToolStripMenuItem;
-        private System.Windows.Forms.ContextMenuStrip contextMenu2;
+        private System.Windows.Forms.ContextMenuStrip contextMenuWinner;
         private System.Windows.Forms.ToolStripMenuItem 设置字体ToolStripMenuItem1;
         private System.Windows.Forms.Timer timerMishandling;
         public System.Windows.Forms.ToolStripMenuItem 全屏显示ToolStripMenuItem;

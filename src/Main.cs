@@ -1174,7 +1174,7 @@ namespace 天天抽奖软件
                     lb.TextAlign = ContentAlignment.MiddleCenter;
                     lb.AutoSize = true;
                     lb.Anchor = AnchorStyles.Top;
-                    lb.ContextMenuStrip = contextMenu2;
+                    lb.ContextMenuStrip = contextMenuWinner;
                     // Font and colour are stored per award name, so each award can have its own
                     // label style.
                     HelperControlAward.LoadControlIniFile(listAward[CurrentAwardItem].AwardName, lb);
