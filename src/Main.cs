@@ -279,7 +279,6 @@ namespace 天天抽奖软件
             btnStop.Visible = ttShowStartStopButton;
 
             string path;
-            Bitmap mp;
 
             // MainBg is saved without the startup folder prefix, so a relative path is resolved
             // against the startup folder. An empty value names the folder itself, and it or a
@@ -287,8 +286,7 @@ namespace 天天抽奖软件
             path = Path.Combine(Application.StartupPath, HelperSetting.LoadSetting("MainBg", ""));
             if (File.Exists(path))
             {
-                mp = new Bitmap(path);
-                BackgroundImage = mp;
+                BackgroundImage = new Bitmap(path);
             }
         }
 
@@ -864,7 +862,6 @@ namespace 天天抽奖软件
 
         private void 设置字体ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Type t = sender.GetType();
             ToolStripMenuItem tsmi = sender as ToolStripMenuItem;
             ToolStrip tStrip = tsmi.Owner;
             ContextMenuStrip cms = tStrip as ContextMenuStrip;
@@ -1038,8 +1035,7 @@ namespace 天天抽奖软件
             }
             try
             {
-                Bitmap mp = new Bitmap(path);
-                BackgroundImage = mp;
+                BackgroundImage = new Bitmap(path);
                 HelperSetting.SaveSetting("MainBg", path.Replace(Application.StartupPath + "\\", ""));
             }
             catch { }
@@ -1057,8 +1053,7 @@ namespace 天天抽奖软件
             }
             try
             {
-                Bitmap mp = new Bitmap(path);
-                BackgroundImage = mp;
+                BackgroundImage = new Bitmap(path);
                 HelperSetting.SaveSetting("MainBg", path.Replace(Application.StartupPath + "\\", ""));
             }
             catch { }
@@ -1095,19 +1090,19 @@ namespace 天天抽奖软件
             {
                 col = 2;
             }
-            int heigth = 0; //每列多少个
+            int rows = 0; //每列多少个
             if (col == 1)
             {
-                heigth = panel.Controls.Count;
+                rows = panel.Controls.Count;
             }
             else if (col == 2)
             {
-                heigth = panel.Controls.Count % 2 == 0 ? panel.Controls.Count / 2 : (panel.Controls.Count + 1) / 2;
+                rows = panel.Controls.Count % 2 == 0 ? panel.Controls.Count / 2 : (panel.Controls.Count + 1) / 2;
             }
 
             //控件的宽度和高度值
             _labelWidth = _width / col;
-            _labelHeight = _height / heigth;
+            _labelHeight = _height / rows;
 
             for (int i = 0; i < panel.Controls.Count; i++)
             {
@@ -1220,14 +1215,12 @@ namespace 天天抽奖软件
             int _width = form.Width;
             int _height = form.Height;
 
-            Label lbb = (Controls.Find("label1", true)[0] as Label);
-            int lbb_Width = lbb.Width;
-            int lbb_Height = lbb.Height;
+            Label firstLabel = Controls.Find("label1", true)[0] as Label;
 
             // label1's size sets the start of the block; each label's position then adds its own
             // width and height.
-            int startx = _width / 2 - (lbb_Width * col + spaceWidth * (col - 1)) / 2;
-            int starty = _height / 2 - (lbb_Height * row + spaceHeight * (row - 1)) / 2;
+            int startx = _width / 2 - (firstLabel.Width * col + spaceWidth * (col - 1)) / 2;
+            int starty = _height / 2 - (firstLabel.Height * row + spaceHeight * (row - 1)) / 2;
 
             for (int _row = 1, _labelNum = 1; _row <= row; _row++)
             {
@@ -1340,13 +1333,10 @@ namespace 天天抽奖软件
                     // Lets the hidden tip repaint before StartAward takes over the message loop.
                     Application.DoEvents();
 
-                    List<string> currentResult = new List<string>();
-                    currentResult.Clear();
-                    currentResult = StartAward(CurrentAwardItem);
+                    List<string> currentResult = StartAward(CurrentAwardItem);
                     for (int i = 0; i < currentResult.Count - 1; i++)
                     {
-                        Control ctl = (Controls.Find("label" + (i + 1), true)[0]);
-                        Label lb = (ctl as Label);
+                        Label lb = Controls.Find("label" + (i + 1), true)[0] as Label;
                         if (ttIsHideNumber)
                         {
                             try
@@ -1420,7 +1410,6 @@ namespace 天天抽奖软件
         public List<string> StartAward(int iItem)
         {
             List<string> result = new List<string>(); //记录中奖结果
-            result.Clear();
 
             // An index past the end means every award has been drawn.
             if (iItem >= listAward.Count)
@@ -1438,7 +1427,7 @@ namespace 天天抽奖软件
                 // over all awards.
                 CurrentTotalWin = aw.NumWinning; // 当前奖项的总中奖人数
 
-                List<string> currentPeople = new List<string>(); // 记录当前参加抽取的集合
+                List<string> currentPeople; // 记录当前参加抽取的集合
                 int winnum = HelperResult.LoadResult(aw.AwardName).Count;
                 int curnum = 0; // 本轮需要抽奖的名额
                 
@@ -1520,8 +1509,7 @@ namespace 天天抽奖软件
                         {
                             int index = NextRandomIndex(currentPeople.Count);
 
-                            Control ctl = (Controls.Find("label" + (i + 1), true)[0]);
-                            Label lb = (ctl as Label);
+                            Label lb = Controls.Find("label" + (i + 1), true)[0] as Label;
                             
                             if (ttIsHideNumber)
                             {
@@ -1662,7 +1650,6 @@ namespace 天天抽奖软件
         /// </summary>
         private void 设置字体ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            System.Type t = sender.GetType();
             ToolStripMenuItem tsmi = sender as ToolStripMenuItem;
             ToolStrip tStrip = tsmi.Owner;
             ContextMenuStrip cms = tStrip as ContextMenuStrip;
@@ -1875,8 +1862,7 @@ namespace 天天抽奖软件
             }
             try
             {
-                Bitmap mp = new Bitmap(path);
-                this.BackgroundImage = mp;
+                this.BackgroundImage = new Bitmap(path);
                 // The startup folder prefix is removed from the stored path, the same form
                 // InitControl reads back from MainBg.
                 HelperSetting.SaveSetting("MainBg", path.Replace(Application.StartupPath + "\\", ""));

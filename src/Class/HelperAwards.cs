@@ -33,7 +33,6 @@ namespace 天天抽奖软件.Class
             StringCollection sections = new StringCollection();
             iFiles.ReadSection("Awards", sections);
             List<Award> listTmp = new List<Award>();
-            listTmp.Clear();
             for (int i = 0; i < sections.Count; i++)
             {
                 Award award = new Award();
