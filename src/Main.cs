@@ -302,16 +302,16 @@ namespace 天天抽奖软件
 
         #region 窗体无边框拉伸缩放
         /// <summary>
-        /// Both points start at the press position. p stays the anchor for moves of the origin; p1
-        /// tracks the last point for edge growth.
+        /// Both points start at the press position. pressPoint stays the anchor for moves of the
+        /// origin; lastPoint tracks the last point for edge growth.
         /// </summary>
         private void MyMouseDown(object sender, MouseEventArgs e)
         {
-            p.X = e.X;
-            p.Y = e.Y;
+            pressPoint.X = e.X;
+            pressPoint.Y = e.Y;
 
-            p1.X = e.X;
-            p1.Y = e.Y;
+            lastPoint.X = e.X;
+            lastPoint.Y = e.Y;
         }
 
         private void MyMouseEnter(object sender, EventArgs e)
@@ -387,8 +387,8 @@ namespace 天天抽奖软件
         /// a time.
         /// </summary>
         EnumMousePointPosition m_MousePointPosition = EnumMousePointPosition.MouseSizeNone;
-        Point p;
-        Point p1;
+        Point pressPoint;
+        Point lastPoint;
 
         private void MyMouseMove(object sender, MouseEventArgs e)
         {
@@ -398,59 +398,59 @@ namespace 天天抽奖软件
                 switch (m_MousePointPosition)
                 {
                     case EnumMousePointPosition.MouseDrag:
-                        // Dragging uses the press point p, not p1. The control moves under the
-                        // cursor, so e stays relative to it and e - p is the move still to apply.
-                        ctl.Left = ctl.Left + e.X - p.X;
-                        ctl.Top = ctl.Top + e.Y - p.Y;
+                        // Dragging uses pressPoint, not lastPoint. The control moves under the cursor,
+                        // so e stays relative to it and e - pressPoint is the move still to apply.
+                        ctl.Left = ctl.Left + e.X - pressPoint.X;
+                        ctl.Top = ctl.Top + e.Y - pressPoint.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeBottom:
                         // Bottom and right edges grow away from the origin, so e keeps increasing.
-                        // p1 is reset on each event so only the change since the last event is
-                        // added.
-                        ctl.Height = ctl.Height + e.Y - p1.Y;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        // lastPoint is reset on each event so only the change since the last event
+                        // is added.
+                        ctl.Height = ctl.Height + e.Y - lastPoint.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeBottomRight:
-                        ctl.Width = ctl.Width + e.X - p1.X;
-                        ctl.Height = ctl.Height + e.Y - p1.Y;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        ctl.Width = ctl.Width + e.X - lastPoint.X;
+                        ctl.Height = ctl.Height + e.Y - lastPoint.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeRight:
-                        ctl.Width = ctl.Width + e.X - p1.X;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        ctl.Width = ctl.Width + e.X - lastPoint.X;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeTop:
-                        // Top and left edges move the origin with the cursor, so e - p is again
-                        // the step since the last event. Height shrinks by what Top gains.
-                        ctl.Top = ctl.Top + (e.Y - p.Y);
-                        ctl.Height = ctl.Height - (e.Y - p.Y);
+                        // Top and left edges move the origin with the cursor, so e - pressPoint is
+                        // again the step since the last event. Height shrinks by what Top gains.
+                        ctl.Top = ctl.Top + (e.Y - pressPoint.Y);
+                        ctl.Height = ctl.Height - (e.Y - pressPoint.Y);
                         break;
                     case EnumMousePointPosition.MouseSizeLeft:
-                        ctl.Left = ctl.Left + e.X - p.X;
-                        ctl.Width = ctl.Width - (e.X - p.X);
+                        ctl.Left = ctl.Left + e.X - pressPoint.X;
+                        ctl.Width = ctl.Width - (e.X - pressPoint.X);
                         break;
                     case EnumMousePointPosition.MouseSizeBottomLeft:
-                        ctl.Left = ctl.Left + e.X - p.X;
-                        ctl.Width = ctl.Width - (e.X - p.X);
-                        ctl.Height = ctl.Height + e.Y - p1.Y;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        ctl.Left = ctl.Left + e.X - pressPoint.X;
+                        ctl.Width = ctl.Width - (e.X - pressPoint.X);
+                        ctl.Height = ctl.Height + e.Y - lastPoint.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeTopRight:
-                        ctl.Top = ctl.Top + (e.Y - p.Y);
-                        ctl.Width = ctl.Width + (e.X - p1.X);
-                        ctl.Height = ctl.Height - (e.Y - p.Y);
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        ctl.Top = ctl.Top + (e.Y - pressPoint.Y);
+                        ctl.Width = ctl.Width + (e.X - lastPoint.X);
+                        ctl.Height = ctl.Height - (e.Y - pressPoint.Y);
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     case EnumMousePointPosition.MouseSizeTopLeft:
-                        ctl.Left = ctl.Left + e.X - p.X;
-                        ctl.Top = ctl.Top + (e.Y - p.Y);
-                        ctl.Width = ctl.Width - (e.X - p.X);
-                        ctl.Height = ctl.Height - (e.Y - p.Y);
+                        ctl.Left = ctl.Left + e.X - pressPoint.X;
+                        ctl.Top = ctl.Top + (e.Y - pressPoint.Y);
+                        ctl.Width = ctl.Width - (e.X - pressPoint.X);
+                        ctl.Height = ctl.Height - (e.Y - pressPoint.Y);
                         break;
                 }
                 // Clamps after every change so no handle can shrink a control below 10×10. A left
