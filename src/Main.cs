@@ -53,7 +53,7 @@ namespace 天天抽奖软件
         }
 
         #region 抽奖设置
-        List<Control> lc = new List<Control>();
+        List<Control> layoutControls = new List<Control>();
         List<Control> lc_Label = new List<Control>();
         /// <summary>
         /// 是否有效
@@ -185,19 +185,20 @@ namespace 天天抽奖软件
             panelAward.BackColor = Color.Transparent;
             lbTip.BackColor = Color.Transparent;
 
-            // lc lists the controls whose position and style HelperControl loads and saves.
-            lc.Clear();
-            lc.Add(btnStart);
-            lc.Add(btnStop);
-            lc.Add(lbMainTitle);
-            lc.Add(lbSecondTitle);
-            lc.Add(panelAward);
-            lc.Add(lbTip);
+            // layoutControls lists the controls whose position and style HelperControl loads and
+            // saves.
+            layoutControls.Clear();
+            layoutControls.Add(btnStart);
+            layoutControls.Add(btnStop);
+            layoutControls.Add(lbMainTitle);
+            layoutControls.Add(lbSecondTitle);
+            layoutControls.Add(panelAward);
+            layoutControls.Add(lbTip);
 
             // Settings must load before InitControl, which reads the ttShow… flags and
             // ttWindowState.
             InitConfiguration();
-            InitControlStyle(lc);
+            InitControlStyle(layoutControls);
             InitControl();
         }
 
@@ -685,7 +686,8 @@ namespace 天天抽奖软件
         {
             MusicPlay("启动音乐");
 
-            // Centring also saves the positions of every control in lc through HelperControl.
+            // Centring also saves the positions of every control in layoutControls through
+            // HelperControl.
             手动居中标题toolStripMenuItem_Click(sender, e);
             手动居中按钮toolStripMenuItem_Click(sender, e);
 
@@ -776,10 +778,11 @@ namespace 天天抽奖软件
         /// <summary>
         /// 给界面上的各种控件添加边框拉伸事件
         /// </summary>
-        private void BDEvent()
+        private void AddBorderDragEvents()
         {
-            // Only Labels and Buttons placed directly on the form get the handlers. BDEvent and
-            // BDNoEvent must alternate: a second BDEvent attaches every handler twice.
+            // Only Labels and Buttons placed directly on the form get the handlers.
+            // AddBorderDragEvents and RemoveBorderDragEvents must alternate: a second
+            // AddBorderDragEvents attaches every handler twice.
             foreach (Control ctl in Controls)
             {
                 if (ctl is Label || ctl is Button)
@@ -795,7 +798,7 @@ namespace 天天抽奖软件
         /// <summary>
         /// 清除控件上的边框拉伸事件
         /// </summary>
-        private void BDNoEvent()
+        private void RemoveBorderDragEvents()
         {
             foreach (Control ctl in Controls)
             {
@@ -898,7 +901,7 @@ namespace 天天抽奖软件
             lbTip.Location = new Point(_width / 2 - lbTip.Width / 2,
                 Height / 2 - lbTip.Height / 2);
 
-            HelperControl.SaveControlIniFile(lc);
+            HelperControl.SaveControlIniFile(layoutControls);
         }
 
         /// <summary>
@@ -930,7 +933,7 @@ namespace 天天抽奖软件
             }
             btnStop.Location = new Point(_width / 2 + 50, _btnY);
 
-            HelperControl.SaveControlIniFile(lc);
+            HelperControl.SaveControlIniFile(layoutControls);
         }
 
         /// <summary>
@@ -985,7 +988,7 @@ namespace 天天抽奖软件
             }
             else if (MessageBox.Show("确定退出软件？", "退出提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
-                HelperControl.SaveControlIniFile(lc);
+                HelperControl.SaveControlIniFile(layoutControls);
                 // Full screen is recognised as TopMost plus Maximized and saved as "全屏".
                 if (TopMost && WindowState == FormWindowState.Maximized)
                 {
@@ -1787,13 +1790,13 @@ namespace 天天抽奖软件
         {
             if (!界面布局模式ToolStripMenuItem.Checked)
             {
-                BDNoEvent();
+                RemoveBorderDragEvents();
                 ttLayoutMode = false;
-                HelperControl.SaveControlIniFile(lc);
+                HelperControl.SaveControlIniFile(layoutControls);
             }
             else
             {
-                BDEvent();
+                AddBorderDragEvents();
                 ttLayoutMode = true;
             }
             HelperSetting.SaveSetting("ttLayoutMode", ttLayoutMode.ToString());
